@@ -43,7 +43,7 @@ namespace wpfCopyPasteSample_RadGridView
             }
             // Strips every double quote and line break, so multi-line clipboard text becomes one
             // Name, e.g. "a,b"\r\n gives a,b. Commas are kept.
-            var subStr = item.ToString().Replace("\"", "").Replace("\r", "").Replace("\n", "");
+            var subStr = item.Replace("\"", "").Replace("\r", "").Replace("\n", "");
             var newItem = new Item { Name = subStr };
             ((List<Item>)RadGridView1.ItemsSource).Add(newItem);
             // A plain List raises no change notifications, so the grid must rebind to show the
