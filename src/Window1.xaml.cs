@@ -35,16 +35,16 @@ namespace wpfCopyPasteSample_RadGridView
         
         private void MenuItem_Click(object sender, RoutedEventArgs e)
         {
-            var item = (string)Clipboard.GetData(DataFormats.CommaSeparatedValue);
+            var csv = (string)Clipboard.GetData(DataFormats.CommaSeparatedValue);
             // Returns when the clipboard holds no comma-separated data.
-            if (item == null)
+            if (csv == null)
             {
                 return;
             }
             // Strips every double quote and line break, so multi-line clipboard text becomes one
             // Name, e.g. "a,b"\r\n gives a,b. Commas are kept.
-            var subStr = item.Replace("\"", "").Replace("\r", "").Replace("\n", "");
-            var newItem = new Item { Name = subStr };
+            var name = csv.Replace("\"", "").Replace("\r", "").Replace("\n", "");
+            var newItem = new Item { Name = name };
             ((List<Item>)RadGridView1.ItemsSource).Add(newItem);
             // A plain List raises no change notifications, so the grid must rebind to show the
             // added item.
